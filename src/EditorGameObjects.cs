@@ -14,12 +14,10 @@ public class EditorGameObjects
 		// Unity objects compare false when missing, so no selection means nothing is created.
 		if(!Selection.activeTransform) return;
 		
-		Undo.RegisterUndo(
-			Selection.activeTransform.gameObject.transform, 
-			"Create Child GameObject");
-		
 		GameObject newGameObject = 
 			new GameObject(Selection.activeTransform.gameObject.name + " Child");
+		
+		Undo.RegisterCreatedObjectUndo(newGameObject, "Create Child GameObject");
 	
 		// Local position and rotation are set after parenting, so the child lands at the parent's
 		// origin unrotated.

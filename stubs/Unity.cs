@@ -48,7 +48,7 @@ namespace UnityEditor
 
 	public static class Undo
 	{
-		public static void RegisterUndo(Object objectToUndo, string name) { }
+		public static void RegisterCreatedObjectUndo(Object objectToUndo, string name) { }
 	}
 
 	public static class Selection
