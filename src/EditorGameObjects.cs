@@ -9,7 +9,7 @@ public class EditorGameObjects
 	/// Shortcut %&amp;n is Ctrl/Cmd+Alt+N; the new object is named after the parent plus " Child".
 	/// </summary>
 	[MenuItem("GameObject/Create Child GameObject %&n")]
-	public static void CreateGameObjectParentInPlace()
+	public static void CreateChildGameObject()
 	{
 		// Unity objects compare false when missing, so no selection means nothing is created.
 		if(!Selection.activeTransform) return;

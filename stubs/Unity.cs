@@ -63,7 +63,7 @@ namespace UnityEditor
 		static void Main(string[] args)
 		{
 			if(args.Length > 0) Selection.activeGameObject = new GameObject(args[0]);
-			EditorGameObjects.CreateGameObjectParentInPlace();
+			EditorGameObjects.CreateChildGameObject();
 			for(Transform t = Selection.activeTransform; t; t = t.parent)
 				System.Console.WriteLine(t.gameObject.name);
 		}
